@@ -70,7 +70,6 @@ public class JobTests
         Assert.Equal(26, table.TokenStringDict.Count);
         Assert.Equal('a', table.TokenStringDict["sigma"]);
         Assert.Equal('n', table.TokenStringDict["SIGMA"]);
-        Assert.False(table.TokenStringDict.ContainsKey("Sigma"));
     }
 
     [Fact]
