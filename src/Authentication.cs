@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace shronkchat_client.Types
 {
     public class Authentication
